@@ -1,0 +1,15 @@
+using System.Windows.Controls;
+
+namespace Garroto.T4RDock.Activation
+{
+    public partial class AdvancedOptionsControl : UserControl
+    {
+        /// <summary>
+        /// Loads the elements declared in the matching XAML file.
+        /// </summary>
+        public AdvancedOptionsControl()
+        {
+            InitializeComponent();
+        }
+    }
+}

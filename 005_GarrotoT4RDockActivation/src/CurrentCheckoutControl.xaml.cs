@@ -1,0 +1,16 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace Garroto.T4RDock.Activation
+{
+    public partial class BorrowedLicenseList : UserControl
+    {
+        /// <summary>
+        /// Loads the elements declared in the matching XAML file.
+        /// </summary>
+        public BorrowedLicenseList()
+        {
+            InitializeComponent();
+        }
+    }
+}
