@@ -1,4 +1,3 @@
-using Garroto.T4RDock.Models.Repository;
 using Garroto.T4RDock.Services.Logger;
 using System;
 using System.Collections;
