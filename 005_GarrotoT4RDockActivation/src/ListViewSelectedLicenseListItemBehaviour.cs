@@ -39,7 +39,7 @@ namespace Garroto.T4RDock.Activation
 
         /// <summary>
         /// Added items are appended without a duplicate check. SelectedForRemoval is set to true
-        /// both when an item is selected and when it is deselected.
+        /// when an item is selected and to false when it is deselected.
         /// </summary>
         protected virtual void OnSelectionChanged(object sender, SelectionChangedEventArgs e)
         {
@@ -61,7 +61,7 @@ namespace Garroto.T4RDock.Activation
                 {
                     foreach (var item in e.RemovedItems)
                     {
-                        ((LicenseListItemModel)item).SelectedForRemoval = true;
+                        ((LicenseListItemModel)item).SelectedForRemoval = false;
                         SelectedItems.Remove((LicenseListItemModel)item);
                     }
                 }
