@@ -95,7 +95,7 @@ namespace Garroto.T4RDock.UI.Views
         private void Browser_LoadCompleted(object sender, NavigationEventArgs e)
         {
             (sender as WebBrowser).LoadCompleted -= Browser_LoadCompleted;
-            (sender as WebBrowser).Navigate(new Uri("pack://application:,,,/Garroto.T4RDock.Style;component/Resources/welcome.htm"));
+            (sender as WebBrowser).NavigateToStream(Application.GetResourceStream(new Uri("pack://application:,,,/Garroto.T4RDock.Style;component/Resources/welcome.htm")).Stream);
         }
     }
 }
