@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Windows;
 using System.Windows.Threading;
 
@@ -14,10 +15,10 @@ namespace Garroto.T4RDock.Themes
     public static class ThemeManager
     {
         /// <summary>
-        /// Keyed by the element or Application whose resources received a theme. Entries are never
-        /// removed, so each object stays referenced.
+        /// Keyed by the element or Application whose resources received a theme. The keys are held
+        /// weakly, so a closed element can still be collected.
         /// </summary>
-        private static readonly IDictionary<DispatcherObject, ResourceDictionary> CurrentThemes = new Dictionary<DispatcherObject, ResourceDictionary>();
+        private static readonly ConditionalWeakTable<DispatcherObject, ResourceDictionary> CurrentThemes = new ConditionalWeakTable<DispatcherObject, ResourceDictionary>();
         /// <summary>
         /// Keyed by Theme.Name, not Uri. ZALTEZAProgramFiles points at the same file as ZALTEZA
         /// but gets its own cache entry.
@@ -251,7 +252,7 @@ namespace Garroto.T4RDock.Themes
                 if (newTheme != null)
                 {
                     resources.MergedDictionaries.Add(newTheme);
-                    CurrentThemes[@object] = newTheme;
+                    CurrentThemes.AddOrUpdate(@object, newTheme);
                 }
             }
         }
