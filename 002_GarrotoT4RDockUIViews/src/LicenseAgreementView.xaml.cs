@@ -63,9 +63,9 @@ namespace Garroto.T4RDock.UI.Views
         /// With no bound source, nothing is cancelled. A non-absolute bound source makes the Uri
         /// constructor throw.
         /// </summary>
-        private void OnBrowserNavigating(object _, NavigatingCancelEventArgs e)
+        private void OnBrowserNavigating(object sender, NavigatingCancelEventArgs e)
         {
-            string bindableSource = WebBrowserHelper.GetBindableSource(_ as WebBrowser);
+            string bindableSource = WebBrowserHelper.GetBindableSource(sender as WebBrowser);
             if (bindableSource != null)
             {
                 System.Uri uri = new System.Uri(bindableSource);

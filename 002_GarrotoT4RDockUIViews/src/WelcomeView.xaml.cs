@@ -62,9 +62,9 @@ namespace Garroto.T4RDock.UI.Views
         /// targets open in the system browser, and other schemes are dropped. A null bound source
         /// disables filtering. A non-absolute one throws.
         /// </summary>
-        private void OnBrowserNavigating(object _, NavigatingCancelEventArgs e)
+        private void OnBrowserNavigating(object sender, NavigatingCancelEventArgs e)
         {
-            string bindableSource = WebBrowserHelper.GetBindableSource(_ as WebBrowser);
+            string bindableSource = WebBrowserHelper.GetBindableSource(sender as WebBrowser);
             if (bindableSource != null)
             {
                 System.Uri uri = new System.Uri(bindableSource);

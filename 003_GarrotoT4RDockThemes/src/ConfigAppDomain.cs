@@ -28,11 +28,11 @@ namespace Garroto.T4RDock.Themes
         }
 
         /// <summary>
-        /// Returns defaulValue when the slot is unset or reading throws. A stored value that is not
+        /// Returns defaultValue when the slot is unset or reading throws. A stored value that is not
         /// a string comes back through ToString, so the bool from SetAllowMetricsDomainValue reads
         /// as "True" or "False".
         /// </summary>
-        public static string GetValue(string code, string defaulValue)
+        public static string GetValue(string code, string defaultValue)
         {
             try
             {
@@ -41,12 +41,12 @@ namespace Garroto.T4RDock.Themes
                 {
                     return data.ToString();
                 }
-                return defaulValue;
+                return defaultValue;
             }
             catch
             {
             }
-            return defaulValue;
+            return defaultValue;
         }
 
         /// <summary>

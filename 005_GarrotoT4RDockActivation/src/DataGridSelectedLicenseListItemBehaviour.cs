@@ -12,16 +12,12 @@ namespace Garroto.T4RDock.Activation
     /// </summary>
     public class DataGridSelectedLicenseListItemBehaviour : Behavior<DataGrid>
     {
-        /// <summary>
-        /// The property is registered as "SelectedItems", so bindings use that name and not the
-        /// field name.
-        /// </summary>
-        public static readonly DependencyProperty SelectedItemProperty = DependencyProperty.Register("SelectedItems", typeof(IList<LicenseListItemModel>), typeof(DataGridSelectedLicenseListItemBehaviour), new FrameworkPropertyMetadata(default(IList<LicenseListItemModel>)) { BindsTwoWayByDefault = true });
+        public static readonly DependencyProperty SelectedItemsProperty = DependencyProperty.Register("SelectedItems", typeof(IList<LicenseListItemModel>), typeof(DataGridSelectedLicenseListItemBehaviour), new FrameworkPropertyMetadata(default(IList<LicenseListItemModel>)) { BindsTwoWayByDefault = true });
 
         public IList<LicenseListItemModel> SelectedItems
         {
-            get => (IList<LicenseListItemModel>)GetValue(SelectedItemProperty);
-            set => SetValue(SelectedItemProperty, value);
+            get => (IList<LicenseListItemModel>)GetValue(SelectedItemsProperty);
+            set => SetValue(SelectedItemsProperty, value);
         }
 
         /// <summary>

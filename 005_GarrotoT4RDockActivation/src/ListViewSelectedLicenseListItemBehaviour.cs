@@ -12,12 +12,12 @@ namespace Garroto.T4RDock.Activation
     /// </summary>
     public class ListViewSelectedLicenseListItemBehaviour : Behavior<ListView>
     {
-        public static readonly DependencyProperty SelectedItemProperty = DependencyProperty.Register("SelectedItems", typeof(IList<LicenseListItemModel>), typeof(ListViewSelectedLicenseListItemBehaviour), new FrameworkPropertyMetadata(default(IList<LicenseListItemModel>)) { BindsTwoWayByDefault = true });
+        public static readonly DependencyProperty SelectedItemsProperty = DependencyProperty.Register("SelectedItems", typeof(IList<LicenseListItemModel>), typeof(ListViewSelectedLicenseListItemBehaviour), new FrameworkPropertyMetadata(default(IList<LicenseListItemModel>)) { BindsTwoWayByDefault = true });
 
         public IList<LicenseListItemModel> SelectedItems
         {
-            get => (IList<LicenseListItemModel>)GetValue(SelectedItemProperty);
-            set => SetValue(SelectedItemProperty, value);
+            get => (IList<LicenseListItemModel>)GetValue(SelectedItemsProperty);
+            set => SetValue(SelectedItemsProperty, value);
         }
 
         /// <summary>

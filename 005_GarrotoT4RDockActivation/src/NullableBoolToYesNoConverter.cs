@@ -46,7 +46,7 @@ namespace Garroto.T4RDock.Activation
         /// Applies the same inversion as Convert, so a value round-trips. A non-bool value throws
         /// here.
         /// </summary>
-        public object ConvertBack(object value, Type targetTypes, object parameter, CultureInfo culture)
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
             if (Inverse)
             {

@@ -69,15 +69,15 @@ namespace Garroto.T4RDock.UI.Views.Controls
                 // Radii are shrunk by the stroke so the pen stays inside the bounds, and clamped
                 // at zero when the stroke is wider than the size. Example: Width 100 with
                 // thickness 10 gives radius 45, and the start point is (50, 5).
-                double stroke = Math.Max(0, RenderSize.Width - StrokeThickness);
-                double stroke2 = Math.Max(0, RenderSize.Height - StrokeThickness);
+                double innerWidth = Math.Max(0, RenderSize.Width - StrokeThickness);
+                double innerHeight = Math.Max(0, RenderSize.Height - StrokeThickness);
 
-                double x1 = (stroke / 2) * Math.Cos(angle1 * Math.PI / 180);
-                double y1 = (stroke2 / 2) * Math.Sin(angle1 * Math.PI / 180);
+                double x1 = (innerWidth / 2) * Math.Cos(angle1 * Math.PI / 180);
+                double y1 = (innerHeight / 2) * Math.Sin(angle1 * Math.PI / 180);
 
                 // Y is subtracted when placing points below, because screen Y grows downward.
-                double x2 = (stroke / 2) * Math.Cos(angle2 * Math.PI / 180);
-                double y2 = (stroke2 / 2) * Math.Sin(angle2 * Math.PI / 180);
+                double x2 = (innerWidth / 2) * Math.Cos(angle2 * Math.PI / 180);
+                double y2 = (innerHeight / 2) * Math.Sin(angle2 * Math.PI / 180);
 
                 StreamGeometry streamGeometry = new StreamGeometry();
                 using (StreamGeometryContext streamGeometryContext = streamGeometry.Open())
@@ -91,7 +91,7 @@ namespace Garroto.T4RDock.UI.Views.Controls
                     // without the flag the short 144° arc would be drawn.
                     streamGeometryContext.ArcTo(
                         new Point((RenderSize.Width / 2) + x2, (RenderSize.Height / 2) - y2),
-                        new Size(stroke / 2, stroke2 / 2),
+                        new Size(innerWidth / 2, innerHeight / 2),
                         0,
                         (angle1 - angle2) > 180,
                         SweepDirection.Clockwise,
