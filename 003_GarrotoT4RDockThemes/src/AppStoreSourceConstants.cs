@@ -57,8 +57,7 @@ namespace Garroto.T4RDock.Themes
 
         public static string GetContactUsEmail()
         {
-            string result = ThemeManager.GetSupportEmail();
-            return result;
+            return ThemeManager.GetSupportEmail();
         }
     }
 }

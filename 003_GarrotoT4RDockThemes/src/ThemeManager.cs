@@ -112,8 +112,7 @@ namespace Garroto.T4RDock.Themes
             {
                 // A missing key yields null here, and ToString then throws; the catch turns that
                 // into an empty string.
-                var start = SelectedThemeResources["LogoResourceName"];
-                result = start.ToString();
+                result = SelectedThemeResources["LogoResourceName"].ToString();
             }
             catch
             {
@@ -126,7 +125,7 @@ namespace Garroto.T4RDock.Themes
             try
             {
                 // A missing key and a null value both give an empty string.
-                return (SelectedThemeResources[key])?.ToString() ?? string.Empty;
+                return SelectedThemeResources[key]?.ToString() ?? string.Empty;
             }
             catch 
             {
@@ -144,8 +143,7 @@ namespace Garroto.T4RDock.Themes
             string defaultVendor = "ZALTEZA";
             try
             {
-                object res = SelectedThemeResources["Vendor"];
-                string vendor = res.ToString();
+                string vendor = SelectedThemeResources["Vendor"].ToString();
                 result = !string.IsNullOrWhiteSpace(vendor) ? vendor : defaultVendor;
             }
             catch

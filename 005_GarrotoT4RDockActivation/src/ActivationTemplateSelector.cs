@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using Garroto.T4RDock.Activation.NLM;
-using Garroto.T4RDock.Models.BaseClasses;
 
 namespace Garroto.T4RDock.Activation
 {
@@ -23,10 +22,9 @@ namespace Garroto.T4RDock.Activation
             if (item == null)
                 return null;
 
-            var viewModel = item as IViewModel;
-            if (viewModel is NLMViewModel) return AvailableCheckoutsTemplate;
-            if (viewModel is CurrentCheckoutViewModel) return CurrentCheckoutTemplate;
-            if (viewModel is T4RDock.Activation.ClientInfoViewModel) return ClientInfoTemplate;
+            if (item is NLMViewModel) return AvailableCheckoutsTemplate;
+            if (item is CurrentCheckoutViewModel) return CurrentCheckoutTemplate;
+            if (item is ClientInfoViewModel) return ClientInfoTemplate;
             return ActivationTemplate;
         }
     }
