@@ -1,4 +1,5 @@
-// Stand-in for the host's closed logging library: the message kind that 005 logs with.
+// Stand-in for the host's closed logging library: the message kind that
+// Garroto.T4RDock.Activation logs with.
 namespace Ac.Logging
 {
     public enum InternalMessageType

@@ -1,5 +1,6 @@
 // Stand-in for Microsoft.Xaml.Behaviors.Wpf's Behavior<T> (not served by NuGet here), under the
-// namespace the dock's code names: attaching and detaching, as 005's behaviours use them.
+// namespace the dock's code names: attaching and detaching, as Garroto.T4RDock.Activation's
+// behaviours use them.
 using System.Windows;
 
 namespace Garroto.Microsoft.Xaml.Behaviors

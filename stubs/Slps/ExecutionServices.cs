@@ -1,5 +1,5 @@
-// Stand-in for the closed licence runtime behind 006's checks. There is no licence here: every
-// call is refused by throwing, and the identifiers it is handed are not read.
+// Stand-in for the closed licence runtime behind Garroto.LicensingProxy's checks. There is no
+// licence here: every call is refused by throwing, and the identifiers it is handed are not read.
 using System.ComponentModel;
 
 namespace Slps.Engine.Execution.Internal
